@@ -31,6 +31,7 @@ namespace Zalvirio.Nordezo.TaskClock
             this.components = new System.ComponentModel.Container();
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.tsmAdd = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmInfomation = new System.Windows.Forms.ToolStripMenuItem();
             this.flpTaskList = new System.Windows.Forms.FlowLayoutPanel();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.tsslTotal = new System.Windows.Forms.ToolStripStatusLabel();
@@ -43,7 +44,8 @@ namespace Zalvirio.Nordezo.TaskClock
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tsmAdd});
+            this.tsmAdd,
+            this.tsmInfomation});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(292, 24);
@@ -55,6 +57,13 @@ namespace Zalvirio.Nordezo.TaskClock
             this.tsmAdd.Size = new System.Drawing.Size(89, 20);
             this.tsmAdd.Text = "タスクの追加";
             this.tsmAdd.Click += new System.EventHandler(this.tsmAdd_Click);
+            // 
+            // tsmInfomation
+            // 
+            this.tsmInfomation.Name = "tsmInfomation";
+            this.tsmInfomation.Size = new System.Drawing.Size(89, 20);
+            this.tsmInfomation.Text = "バージョン情報";
+            this.tsmInfomation.Click += new System.EventHandler(this.tsmInfomation_Click);
             // 
             // flpTaskList
             // 
@@ -122,6 +131,7 @@ namespace Zalvirio.Nordezo.TaskClock
 
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem tsmAdd;
+        private System.Windows.Forms.ToolStripMenuItem tsmInfomation;
         private System.Windows.Forms.FlowLayoutPanel flpTaskList;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel tsslTotal;

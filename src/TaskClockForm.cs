@@ -93,6 +93,15 @@ namespace Zalvirio.Nordezo.TaskClock
             this.AddTimeTrackControl(new TimeTrackControl());
         }
 
+        // バージョン情報メニューイベント
+        private void tsmInfomation_Click(object sender, EventArgs e)
+        {
+            using (InfomationForm infomationForm = new InfomationForm())
+            {
+                infomationForm.ShowDialog(this);
+            }
+        }
+
         // タスク削除時に表示順を振り直します
         private void flpTaskList_ControlRemoved(object sender, ControlEventArgs e)
         {
