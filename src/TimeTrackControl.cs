@@ -261,6 +261,8 @@ namespace Zalvirio.Nordezo.TaskClock
 
             control1.UpdateOffsetTime(control1.lblTime.Text);
             control2.UpdateOffsetTime(control2.lblTime.Text);
+            control1.stopWatch.Reset();
+            control2.stopWatch.Reset();
 
             if (isRunnning1)
             {
