@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Zalvirio.Nordezo.TaskClock
@@ -308,7 +309,12 @@ namespace Zalvirio.Nordezo.TaskClock
 
         private void ToTimerViewMode()
         {
-            this.lblTime.Text = this.mtxtEdit.Text;
+            // 時刻として読めない値は受け付けず、元の時間のままにします。
+            DateTime editDate;
+            if (DateTime.TryParseExact(this.mtxtEdit.Text, DATETIME_LABEL_FORMAT, null, DateTimeStyles.None, out editDate))
+            {
+                this.lblTime.Text = this.mtxtEdit.Text;
+            }
             this.lblTime.Visible = true;
             this.mtxtEdit.Visible = false;
             this.UpdateOffsetTime(this.lblTime.Text);

@@ -60,6 +60,12 @@ namespace Zalvirio.Nordezo.TaskClock.Tests
                 Assert.False(row.IsRunning);
                 Assert.Equal(TimeSpan.FromMinutes(80), row.Time);
                 Assert.True(button.Enabled);
+
+                // 時刻として読めない値は受け付けず、元の時間のまま
+                EditTime(row, "25:00:00");
+                Assert.Equal("01:20:00", row.TimeString);
+                Assert.Equal(TimeSpan.FromMinutes(80), row.Time);
+                Assert.False(box.Visible);
             }
         }
 
