@@ -15,7 +15,7 @@ namespace Zalvirio.Nordezo.TaskClock
         #region 定数
 
         private const string DATETIME_LABEL_FORMAT = "HH:mm:ss";
-        private const string INTRNAL_TIME = "00:00:00";
+        private const string INTERNAL_TIME = "00:00:00";
         private const string TIMER_FORMAT = "{0:00}:{1:00}:{2:00}";
 
         #endregion
@@ -125,10 +125,10 @@ namespace Zalvirio.Nordezo.TaskClock
         /// </summary>
         public void UpdateOffsetTime(string strEndTime)
         {
-            DateTime intrnalDate = DateTime.ParseExact(INTRNAL_TIME, DATETIME_LABEL_FORMAT, null);
+            DateTime internalDate = DateTime.ParseExact(INTERNAL_TIME, DATETIME_LABEL_FORMAT, null);
             DateTime endDate = DateTime.ParseExact(strEndTime, DATETIME_LABEL_FORMAT, null);
 
-            this.offsetTimeSpan = endDate - intrnalDate;
+            this.offsetTimeSpan = endDate - internalDate;
         }
 
         #endregion
@@ -201,29 +201,29 @@ namespace Zalvirio.Nordezo.TaskClock
             this.DownControl(this);
         }
 
-        private TimeTrackControl UpControl(TimeTrackControl currnetControl)
+        private TimeTrackControl UpControl(TimeTrackControl currentControl)
         {
-            TimeTrackControl beforeControl = this.GetTimeTrackControl(currnetControl.Index - 1);
+            TimeTrackControl beforeControl = this.GetTimeTrackControl(currentControl.Index - 1);
 
             if (beforeControl == null)
             {
                 return null;
             }
 
-            this.ChangeControlPosition(currnetControl, beforeControl);
+            this.ChangeControlPosition(currentControl, beforeControl);
             return beforeControl;
         }
 
-        private TimeTrackControl DownControl(TimeTrackControl currnetControl)
+        private TimeTrackControl DownControl(TimeTrackControl currentControl)
         {
-            TimeTrackControl nextControl = this.GetTimeTrackControl(currnetControl.Index + 1);
+            TimeTrackControl nextControl = this.GetTimeTrackControl(currentControl.Index + 1);
 
             if (nextControl == null)
             {
                 return null;
             }
 
-            this.ChangeControlPosition(currnetControl, nextControl);
+            this.ChangeControlPosition(currentControl, nextControl);
             return nextControl;
         }
 
@@ -246,8 +246,8 @@ namespace Zalvirio.Nordezo.TaskClock
 
         private void ChangeControlPosition(TimeTrackControl control1, TimeTrackControl control2)
         {
-            bool isRunnning1 = control1.IsRunning;
-            bool isRunnning2 = control2.IsRunning;
+            bool isRunning1 = control1.IsRunning;
+            bool isRunning2 = control2.IsRunning;
 
             control1.Stop();
             control2.Stop();
@@ -265,12 +265,12 @@ namespace Zalvirio.Nordezo.TaskClock
             control1.stopWatch.Reset();
             control2.stopWatch.Reset();
 
-            if (isRunnning1)
+            if (isRunning1)
             {
                 control2.Start();
             }
 
-            if (isRunnning2)
+            if (isRunning2)
             {
                 control1.Start();
             }
